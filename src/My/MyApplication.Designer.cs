@@ -8,7 +8,7 @@ namespace ConsoleApplication1.My {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public MyApplication() : 
-                base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows) {
+                base() {
         }
     }
 }
