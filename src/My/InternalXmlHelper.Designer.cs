@@ -96,8 +96,7 @@ namespace ConsoleApplication1.My {
                         string prefix = attribute.Name.LocalName;
                         if (((object)(ns) != null)) {
                             if (((inScopePrefixes != null) && (inScopeNs != null))) {
-                                int lastScopeIndex = (inScopePrefixes.Length - 1);
-                                for (int i = 0; (i <= lastScopeIndex); i++) {
+                                for (int i = 0; (i < inScopePrefixes.Length); i++) {
                                     string scopePrefix = inScopePrefixes[i];
                                     global::System.Xml.Linq.XNamespace scopeNs = inScopeNs[i];
                                     if (prefix.Equals(scopePrefix)) {
@@ -111,8 +110,7 @@ namespace ConsoleApplication1.My {
                             }
                             if ((attribute != null)) {
                                 if ((attributes != null)) {
-                                    int lastAttributeIndex = (attributes.Count - 1);
-                                    for (int j = 0; (j <= lastAttributeIndex); j++) {
+                                    for (int j = 0; (j < attributes.Count); j++) {
                                         global::System.Xml.Linq.XAttribute currentAttribute = attributes[j];
                                         string currentPrefix = currentAttribute.Name.LocalName;
                                         global::System.Xml.Linq.XNamespace currentNs = currentAttribute.Annotation<global::System.Xml.Linq.XNamespace>();
